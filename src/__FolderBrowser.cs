@@ -1,0 +1,60 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace bdsfbrws
+{
+	/// <summary>
+	/// Hidden from type-library browsers; instances are created only inside this assembly.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class __FolderBrowser_SinkHelper : __FolderBrowser
+	{
+		/// <summary>
+		/// Starts at zero in the constructor.
+		/// </summary>
+		public int m_dwCookie;
+
+		internal __FolderBrowser_SinkHelper()
+		{
+			m_dwCookie = 0;
+		}
+	}
+
+	internal sealed partial class __FolderBrowser_EventProvider : __FolderBrowser_Event, IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+			System.Guid __params = new System.Guid(new byte[16]
+			{
+				71, 47, 13, 37, 49, 30, 28, 71, 176, 32,
+				82, 254, 149, 167, 81, 229
+			});
+			// The GUID identifies the event interface whose connection point is looked up; a
+			// failing result surfaces as an exception, so the fields below stay unset.
+			m_ConnectionPointContainer.FindConnectionPoint(ref __params, out ppCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			// The sink list is created only once a connection point has been found.
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		public __FolderBrowser_EventProvider(object RCWObj)
+		{
+			// The cast throws InvalidCastException if the object does not expose connection
+			// points.
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObj;
+		}
+
+		public void Dispose()
+		{
+			Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}
