@@ -4,6 +4,18 @@ using System.Runtime.InteropServices;
 
 namespace bdsfbrws
 {
+	[ComImport]
+	[Guid("250D2F47-1E31-471C-B020-52FE95A751E5")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface __FolderBrowser
+	{
+	}
+
+	[ComEventInterface(typeof(__FolderBrowser), typeof(__FolderBrowser_EventProvider))]
+	public interface __FolderBrowser_Event
+	{
+	}
+
 	/// <summary>
 	/// Hidden from type-library browsers; instances are created only inside this assembly.
 	/// </summary>
@@ -55,6 +67,18 @@ namespace bdsfbrws
 		{
 			Finalize();
 			System.GC.SuppressFinalize(this);
+		}
+
+		public void Finalize()
+		{
+			if (m_ConnectionPoint != null)
+			{
+				foreach (__FolderBrowser_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				{
+					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+			}
 		}
 	}
 }
