@@ -14,6 +14,7 @@ static int QueryInterface(void *self, const void *iid, void **out)
 	return *out ? 0 : 0x80004002; /* E_NOINTERFACE */
 }
 
+/* AddRef, and Release too: the one control is static, so no count is kept. */
 static int AddRef(void *self) { return 1; }
 static int NotImpl(void) { return 0x80004001; } /* E_NOTIMPL */
 
