@@ -51,7 +51,7 @@ namespace bdsfbrws
 			// The GUID identifies the event interface whose connection point is looked up; a
 			// failing result surfaces as an exception, so the fields below stay unset.
 			m_ConnectionPointContainer.FindConnectionPoint(ref __params, out ppCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			// The sink list is created only once a connection point has been found.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
