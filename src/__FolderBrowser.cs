@@ -43,11 +43,7 @@ namespace bdsfbrws
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-			System.Guid riid = new System.Guid(new byte[16]
-			{
-				71, 47, 13, 37, 49, 30, 28, 71, 176, 32,
-				82, 254, 149, 167, 81, 229
-			});
+			System.Guid riid = typeof(__FolderBrowser).GUID;
 			// The GUID identifies the event interface whose connection point is looked up; a
 			// failing result surfaces as an exception, so the fields below stay unset.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
