@@ -34,7 +34,7 @@ namespace bdsfbrws
 		}
 	}
 
-	internal sealed partial class __FolderBrowser_EventProvider : __FolderBrowser_Event, IDisposable
+	internal sealed class __FolderBrowser_EventProvider : __FolderBrowser_Event, IDisposable
 	{
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;
